@@ -25,10 +25,6 @@ namespace ProConOS_eCLR
 		
 		public __CSS __css;
 		
-		public bool __temp_1;
-		
-		public bool __temp_2;
-		
 		
 		public void __Init()
 		{
@@ -88,9 +84,7 @@ namespace ProConOS_eCLR
 			else
 			{
 				// GOL_POS is not written here, so it keeps its value from the last scan.
-				__temp_1 = (Y_VALUE < GOAL_MID);
-				__temp_2 = (X_VALUE <  ((double)180));
-				if ((__temp_1 & __temp_2))
+				if (Y_VALUE < GOAL_MID && X_VALUE < 180)
 				{
 					// A ball below GOAL_MID puts the defender 50 below it, otherwise 50 above.
 					DEF_POS = (Y_VALUE -  ((double)50));
