@@ -45,7 +45,7 @@ namespace ProConOS_eCLR
 			GOAL_MAX = ((double)444);
 			GOAL_MID = ((double)343);
 			PLAYER_WIDTH = ((double)23);
-			if (!(X_VALUE <  ((double)180)))
+			if (!(X_VALUE < 180))
 			{
 				if (!(Y_VALUE > GOAL_MIN))
 				{
@@ -87,11 +87,11 @@ namespace ProConOS_eCLR
 				if (Y_VALUE < GOAL_MID && X_VALUE < 180)
 				{
 					// A ball below GOAL_MID puts the defender 50 below it, otherwise 50 above.
-					DEF_POS = (Y_VALUE -  ((double)50));
+					DEF_POS = (Y_VALUE - 50);
 				}
 				else
 				{
-					DEF_POS = (Y_VALUE +  ((double)50));
+					DEF_POS = (Y_VALUE + 50);
 				}
 			}
 		}
